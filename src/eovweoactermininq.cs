@@ -15,7 +15,6 @@ using System.Xml.Xsl;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Core.Xml;
 namespace eovweo_
 {
 	/// <summary>

@@ -4,12 +4,10 @@ using System.IO.IsolatedStorage;
 using System.Xml;
 using System.Collections.Generic;
 using System.Web;
-using Ramco.VW.RT.IO;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
-using Plf.Ramco.WebCallout.Util;
 
 namespace eovweo_
 {

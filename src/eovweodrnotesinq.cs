@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Web;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Tracing;
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;
 using System.Collections.Generic;

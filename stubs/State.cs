@@ -1,0 +1,11 @@
+// Stand-in for the web host runtime's interface assembly, which no registry serves. It holds only
+// the types and members that the screen classes in src/ use, written from those callers alone.
+namespace Ramco.VW.RT.State
+{
+    /// <summary>
+    /// The state of an asynchronous request, handed to the asynchronous hooks.
+    /// </summary>
+    public class VWRequestState
+    {
+    }
+}
