@@ -18,6 +18,11 @@ namespace example
     public static class Program
     {
         /// <summary>
+        /// The built assembly of the screens, loaded by name as the host does.
+        /// </summary>
+        private static readonly Assembly oScreenAssembly = Assembly.Load("eovweo");
+
+        /// <summary>
         /// example SCREEN [ERROR_TEXT]
         /// </summary>
         public static int Main(string[] args)
@@ -57,7 +62,7 @@ namespace example
         /// </summary>
         public static List<string> ScreenNames()
         {
-            return Assembly.Load("eovweo").GetExportedTypes()
+            return oScreenAssembly.GetExportedTypes()
                 .Where(t => t.Namespace == "eovweo_" && typeof(IILBO).IsAssignableFrom(t))
                 .Select(t => t.Name).OrderBy(s => s).ToList();
         }
@@ -67,7 +72,7 @@ namespace example
         /// </summary>
         public static object CreateScreen(string sScreen)
         {
-            return Activator.CreateInstance(Assembly.Load("eovweo").GetType("eovweo_." + sScreen, true));
+            return Activator.CreateInstance(oScreenAssembly.GetType("eovweo_." + sScreen, true));
         }
 
         /// <summary>
